@@ -193,21 +193,6 @@ namespace OCRWebService
                 {
                     file.Write(imageBytes, 0, imageBytes.Length);
                 }
-                if (!String.IsNullOrEmpty(fileName)) // clean up old files
-                {
-                    var directory = new DirectoryInfo(tempPath);
-                    var filesToDelete = directory.EnumerateFiles(fileName + "*");
-                    foreach (var fileToDelete in filesToDelete)
-                    {
-                        try
-                        {
-                            fileToDelete.Delete();
-                        }
-                        catch (Exception)
-                        {
-                        }
-                    }
-                }
 
                 string ret = "";
                 lock (syncroot)
@@ -247,6 +232,21 @@ namespace OCRWebService
                 _logger.Error(e, "RunOCR_V3() exception");
                 stat = "ERROR_UNHANDLED_EXCEPTION";
                 errorDetails = e.ToString();
+            }
+            if (!String.IsNullOrEmpty(fileName)) // clean up the image file of this call
+            {
+                var directory = new DirectoryInfo(tempPath);
+                var filesToDelete = directory.EnumerateFiles(fileName + "*");
+                foreach (var fileToDelete in filesToDelete)
+                {
+                    try
+                    {
+                        fileToDelete.Delete();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
             retstr = String.Format(xmlRetStringG, stat, errorDetails, ocrResult, elapsedMs, errorCode);
             TryLoggingOcr(bmpFileBytesBase64, languageId, isCompressed, isRtoL, isVertical, isTableMode, stat, errorDetails, errorCode, ocrResult, elapsedMs);
@@ -291,7 +291,7 @@ namespace OCRWebService
                 string json = message.ToString(Formatting.None);
                 var content = new StringContent(json, Encoding.UTF8, "application/json");
                 content.Headers.Add("x-api-key", DefaultXApiKey);
-                var result = await logClient.PostAsync(DefaultLoggerUri, content);
+                var result = await logClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["LoggerUri"] ?? DefaultLoggerUri, content);
                 result.EnsureSuccessStatusCode();
             }
             catch (Exception ex)

@@ -23,4 +23,28 @@ namespace WcfService1
         [OperationContract]
         CompositeType GetDataUsingDataContract(CompositeType composite);
     }
+
+    public class Service1 : IService1
+    {
+        public string RunOCR(string bmpFile)
+        {
+            string result = new OCRWebService.OCRWebServiceMain().RunOCR_V3(bmpFile, false);
+            int start = result.IndexOf("<RESULT>") + "<RESULT>".Length;
+            return result.Substring(start, result.IndexOf("</RESULT>") - start);
+        }
+
+        public string GetData(int value)
+        {
+            return string.Format("You entered: {0}", value);
+        }
+
+        public CompositeType GetDataUsingDataContract(CompositeType composite)
+        {
+            if (composite.BoolValue)
+            {
+                composite.StringValue += "Suffix";
+            }
+            return composite;
+        }
+    }
 }

@@ -12,7 +12,6 @@ namespace OCRWebService.ActivationServerService
     using System.Diagnostics;
     using System.ComponentModel;
     using OCRServerSharedClass;
-    using jmp;
 
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
