@@ -6,7 +6,7 @@ namespace INI
     /// <summary> Reads values from an INI file </summary>
     public class IniFile
     {
-        public string path;
+        private string path;
 
         public IniFile(string INIPath)
         {
