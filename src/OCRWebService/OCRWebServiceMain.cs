@@ -254,7 +254,7 @@ namespace OCRWebService
         }
 
 
-        private async void TryLoggingOcr(string rawImage, int languageId, bool isCompressed, bool isRtol, bool isVertical, bool isTableMode, string status, string errorDetails, int errorCode, string ocrText, long processingTime)
+        private void TryLoggingOcr(string rawImage, int languageId, bool isCompressed, bool isRtol, bool isVertical, bool isTableMode, string status, string errorDetails, int errorCode, string ocrText, long processingTime)
         {
             try
             {
@@ -291,7 +291,7 @@ namespace OCRWebService
                 string json = message.ToString(Formatting.None);
                 var content = new StringContent(json, Encoding.UTF8, "application/json");
                 content.Headers.Add("x-api-key", DefaultXApiKey);
-                var result = await logClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["LoggerUri"] ?? DefaultLoggerUri, content);
+                var result = logClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["LoggerUri"] ?? DefaultLoggerUri, content).Result;
                 result.EnsureSuccessStatusCode();
             }
             catch (Exception ex)

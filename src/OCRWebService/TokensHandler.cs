@@ -61,9 +61,9 @@ namespace OCRWebService
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return null;
+                throw;
             }
         }
         //retrieve row from DB
@@ -74,9 +74,9 @@ namespace OCRWebService
                 return context.Load<OCRWebService.TokensHandler.Token>(TokenKey);
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return null;
+                throw;
             }
         }
         //Generate new token (if already exists, it will be overridden and a new toke will be created)
