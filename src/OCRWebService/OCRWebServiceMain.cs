@@ -1,14 +1,9 @@
 using System;
 using System.Collections;
-using System.Collections.Concurrent;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Diagnostics;
-using System.Diagnostics.Eventing;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.ServiceModel;
 using System.ServiceProcess;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;

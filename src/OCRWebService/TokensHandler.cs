@@ -1,15 +1,9 @@
 using System;
-using System.Web;
-using System.Security.Cryptography;
-using NLog;
 using Amazon.DynamoDBv2;
 using Amazon.Runtime;
-using Newtonsoft.Json;
-using System.Runtime.Serialization.Json;
 using Amazon;
 using Amazon.DynamoDBv2.DataModel;
 using Amazon.DynamoDBv2.DocumentModel;
-using Amazon.DynamoDBv2.Model;
 using System.Collections.Generic;
 
 

@@ -1,6 +1,4 @@
 using System.ServiceModel;
-using System.Web;
-using System.Xml.Serialization;
 
 namespace WcfService1
 {

@@ -1,18 +1,5 @@
 namespace OCRWebService.ActivationServerService
 {
-    using System.ServiceModel;
-    using System.Web;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
-    using System.Security.Cryptography;
-    using NLog;
-    using Newtonsoft.Json;
-    using System.Runtime.Serialization.Json;
-    using System.Web.Services;
-    using System.Diagnostics;
-    using System.ComponentModel;
-    using OCRServerSharedClass;
-
     [System.Diagnostics.DebuggerStepThrough]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
