@@ -64,19 +64,19 @@ namespace OCRWebService
         static readonly object syncroot = new object();
         static string tempPath = @"c:\tmp\";
         string xmlGetTokenRetString = "<GetToken><STATUS>{0}</STATUS><RESULT>{1}</RESULT></GetToken>";
-        static string xmlRetStringG = "<runOCR><LAST_ERROR>{4}</LAST_ERROR><STATUS>{0}</STATUS><ERROR_DETAILS>{1}</ERROR_DETAILS><RESULT>{2}</RESULT><PROCESSING_TIME>{3}</PROCESSING_TIME></runOCR>";
+        static string xmlRunOCRRetString = "<runOCR><LAST_ERROR>{4}</LAST_ERROR><STATUS>{0}</STATUS><ERROR_DETAILS>{1}</ERROR_DETAILS><RESULT>{2}</RESULT><PROCESSING_TIME>{3}</PROCESSING_TIME></runOCR>";
 
         private static string GenerateToken(string id)
         {
             var sha = new System.Security.Cryptography.SHA1CryptoServiceProvider();
-            byte[] hashMD5 = sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(id));
+            byte[] hash = sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(id));
 
             var token = string.Format("{0}-{1}-{2}-{3}-{4}",
-                    string.Concat(hashMD5.Take(4).Select(b => b.ToString("x2"))),
-                    string.Concat(hashMD5.Skip(4).Take(2).Select(b => b.ToString("x2"))),
-                    string.Concat(hashMD5.Skip(6).Take(2).Select(b => b.ToString("x2"))),
-                    string.Concat(hashMD5.Skip(8).Take(2).Select(b => b.ToString("x2"))),
-                    string.Concat(hashMD5.Skip(10).Take(6).Select(b => b.ToString("x2")))
+                    string.Concat(hash.Take(4).Select(b => b.ToString("x2"))),
+                    string.Concat(hash.Skip(4).Take(2).Select(b => b.ToString("x2"))),
+                    string.Concat(hash.Skip(6).Take(2).Select(b => b.ToString("x2"))),
+                    string.Concat(hash.Skip(8).Take(2).Select(b => b.ToString("x2"))),
+                    string.Concat(hash.Skip(10).Take(6).Select(b => b.ToString("x2")))
                 );
             return token;
         }
@@ -243,7 +243,7 @@ namespace OCRWebService
                     }
                 }
             }
-            retstr = String.Format(xmlRetStringG, stat, errorDetails, ocrResult, elapsedMs, errorCode);
+            retstr = String.Format(xmlRunOCRRetString, stat, errorDetails, ocrResult, elapsedMs, errorCode);
             TryLoggingOcr(bmpFileBytesBase64, languageId, isCompressed, isRtoL, isVertical, isTableMode, stat, errorDetails, errorCode, ocrResult, elapsedMs);
             return retstr;
         }
