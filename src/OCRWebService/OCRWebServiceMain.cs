@@ -142,9 +142,6 @@ namespace OCRWebService
         [WebMethod]
         public int isvalidtoken(String deviceid)
         {
-
-            TokensHandler tokenshandler = new TokensHandler();
-
             return tokenshandler.isTokenValid(deviceid);
         }
 
@@ -298,7 +295,7 @@ namespace OCRWebService
         private string GetClientIp(HttpRequest request)
         {
             if (request.Headers["CF-CONNECTING-IP"] != null)
-                return request.Headers["CF-CONNECTING-IP"].ToString();
+                return request.Headers["CF-CONNECTING-IP"];
             if (request.ServerVariables["HTTP_X_FORWARDED_FOR"] != null)
             {
                 var ipAddressList = request.ServerVariables["HTTP_X_FORWARDED_FOR"];
@@ -333,7 +330,7 @@ namespace OCRWebService
                     FilePath = FilePath,
                     Key = FileKey
                 };
-                Amazon.S3.Model.PutObjectResponse putObjectResult = s3Client.PutObject(putObjectRequest);
+                s3Client.PutObject(putObjectRequest);
                 res = true;
             }
             catch (Exception)

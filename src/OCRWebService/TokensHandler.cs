@@ -42,7 +42,7 @@ namespace OCRWebService
         {
             try
             { 
-                IEnumerable<Token> queryResults = context.Scan<OCRWebService.TokensHandler.Token>(
+                IEnumerable<Token> queryResults = context.Scan<Token>(
                 new ScanCondition("DeviceID", ScanOperator.Equal, DeviceIDwithScanner));
 
                 foreach (var token in queryResults)
@@ -65,7 +65,7 @@ namespace OCRWebService
         {
             try
             {
-                return context.Load<OCRWebService.TokensHandler.Token>(TokenKey);
+                return context.Load<Token>(TokenKey);
 
             }
             catch (Exception)
@@ -91,7 +91,7 @@ namespace OCRWebService
             token.Created = DateTime.UtcNow;
             token.UsedCounter = 0;
 
-            context.Save<TokensHandler.Token>(token);
+            context.Save(token);
 
             return token.TokenKey;
 
